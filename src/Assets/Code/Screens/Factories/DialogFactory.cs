@@ -1,0 +1,6 @@
+namespace Assets.Code.Screens.Factories {
+  /// <summary>
+  /// Makes dialogs.
+  /// </summary>
+  public class DialogFactory { }
+}

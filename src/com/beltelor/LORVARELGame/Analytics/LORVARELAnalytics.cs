@@ -1,0 +1,6 @@
+namespace com.beltelor.LORVARELGame.Analytics {
+  /// <summary>
+  /// The game's analytics service.
+  /// </summary>
+  public class LORVARELAnalytics { }
+}

@@ -1,0 +1,6 @@
+namespace com.beltelor.LORVARELGame {
+  /// <summary>
+  /// Batch settings.
+  /// </summary>
+  public class BatchCfg { }
+}

@@ -1,0 +1,6 @@
+namespace com.beltelor.LORVARELGame.Models {
+  /// <summary>
+  /// One Flurry analytics event.
+  /// </summary>
+  public interface IFlurryEvent { }
+}
